@@ -11,7 +11,7 @@ namespace Obsalin
         public bool anonymous { get; set; }
         public bool has_phone { get; set; }
         public int id { get; set; }
-        public IndonetworkUserImages[] images { get; set; }
+        public OlxUserImages[] images { get; set; }
         public bool is_banned { get; set; }
         public bool is_business { get; set; }
         public bool is_phone_visible { get; set; }
@@ -20,7 +20,7 @@ namespace Obsalin
         public string name { get; set; }
         public bool name_provided { get; set; }
         public string phone { get; set; }
-        public IndonetworkShowroomAddress showroom_address { get; set; }
+        public OlxShowroomAddress showroom_address { get; set; }
         public string verification_status { get; set; }
     }
 }
