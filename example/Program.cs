@@ -15,7 +15,7 @@ namespace Obsalin
             }
             string json = File.ReadAllText(args[1]);
             object user = args[0] == "olx"
-                ? (object)JsonConvert.DeserializeObject<OlxUser>(json)
+                ? JsonConvert.DeserializeObject<OlxUser>(json)
                 : JsonConvert.DeserializeObject<IndonetworkUser>(json);
             AppSession session = new AppSession(args[0], Path.GetFileName(args[1]), new AppSettings());
             Console.WriteLine(JsonConvert.SerializeObject(user, Formatting.Indented));
